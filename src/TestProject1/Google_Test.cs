@@ -9,14 +9,14 @@ namespace TestProject1
 {
     public class Google_Test : BaseWebAiiTest
     {
-        private Pages _pages;
+        private global::Pages _pages;
         
-        public Pages Pages
+        public global::Pages Pages
         {
             get
             {
                 if (_pages == null)
-                    _pages = new Pages(Manager.Current);
+                    _pages = new global::Pages(Manager.Current);
                 
                 return _pages;
             }

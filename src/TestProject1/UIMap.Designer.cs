@@ -571,6 +571,22 @@ namespace TestProject1
     }
 
     [GeneratedCode("Coded UITest Builder", "10.0.30319.1")]
+    public class UIZeacc738c0e0a44d9b9aCustom : WpfCustom
+    {
+        /// <summary>
+        /// Create Search Properties and Filter Properties for UIZeacc738c0e0a44d9b9aCustom
+        /// </summary>
+        public UIZeacc738c0e0a44d9b9aCustom(UITestControl searchLimitContainer) : 
+                base(searchLimitContainer)
+        {
+            #region Search Criteria
+            this.SearchProperties.Add(new PropertyExpression(WpfCustom.PropertyNames.AutomationId, "Zeacc738c0e0a44d9b9a", PropertyExpressionOperator.Contains));
+            this.WindowTitles.Add("xamFeatureBrowser");
+            #endregion
+        }
+    }
+
+    [GeneratedCode("Coded UITest Builder", "10.0.30319.1")]
     public class UITeamExplorerTabPage1 : WpfTabPage
     {
         #region Fields
