@@ -45,12 +45,13 @@ namespace TestProject1.Example
                             Console.WriteLine(element == null ? "not found" : ((HtmlControl)element).OuterHtml);
                             break;
                         case "step":
-                            MethodInfo step = Test(tests, names[0]).GetType().GetMethod(Name(names, 1));
+                            BaseWebAiiTest test = Test(tests, names[0]);
+                            MethodInfo step = test.GetType().GetMethod(Name(names, 1));
                             if (step == null || !step.IsDefined(typeof(CodedStepAttribute), false))
                             {
                                 throw new ArgumentException("unknown coded step '" + args[i + 1] + "'");
                             }
-                            step.Invoke(tests[names[0]], null);
+                            step.Invoke(test, null);
                             Console.WriteLine(manager.ActiveBrowser.Url);
                             break;
                         default:
