@@ -140,12 +140,12 @@ namespace TestProject1.My {
                                 int i = 0;
                                 for (i = 0; (i <= (inScopePrefixes.Length - 1)); i++) {
                                     string inScopePrefix = inScopePrefixes[i];
-                                    global::System.Xml.Linq.XNamespace inScopeNsIndex = inScopeNs[i];
+                                    global::System.Xml.Linq.XNamespace inScopeNamespace = inScopeNs[i];
                                     // Only the first entry with a matching prefix counts. The same
                                     // namespace makes the declaration redundant, so it goes; a
                                     // different namespace rebinds the prefix, so it stays.
                                     if (nsPrefix.Equals(inScopePrefix)) {
-                                        if ((ns == inScopeNsIndex)) {
+                                        if ((ns == inScopeNamespace)) {
                                             a.Remove();
                                         }
                                         // Null marks the declaration as handled so the later steps
