@@ -137,8 +137,7 @@ namespace TestProject1.My {
                         if ((ns != null)) {
                             if (((inScopePrefixes != null) 
                                         && (inScopeNs != null))) {
-                                int i = 0;
-                                for (i = 0; (i <= (inScopePrefixes.Length - 1)); i++) {
+                                for (int i = 0; (i <= (inScopePrefixes.Length - 1)); i++) {
                                     string inScopePrefix = inScopePrefixes[i];
                                     global::System.Xml.Linq.XNamespace inScopeNamespace = inScopeNs[i];
                                     // Only the first entry with a matching prefix counts. The same
@@ -157,8 +156,7 @@ namespace TestProject1.My {
                             }
                             if ((a != null)) {
                                 if ((attributes != null)) {
-                                    int i = 0;
-                                    for (i = 0; (i <= (attributes.Count - 1)); i++) {
+                                    for (int i = 0; (i <= (attributes.Count - 1)); i++) {
                                         global::System.Xml.Linq.XAttribute other = attributes[i];
                                         string otherName = other.Name.LocalName;
                                         global::System.Xml.Linq.XNamespace otherNs = other.Annotation<global::System.Xml.Linq.XNamespace>();
