@@ -7,10 +7,11 @@ using TestProject1.Example;
 namespace TestProject1.Tests
 {
     /// <summary>
-    /// One test for each web job, through the web tests' own Pages as the runner reaches them.
+    /// The web tests' page objects, coded steps and runner, reached through the web tests' own Pages
+    /// as the runner reaches them.
     /// </summary>
     [TestClass]
-    public class JobTests : WebTest
+    public class PageObjectTests : WebTest
     {
         [TestMethod]
         public void SearchHomePageFindsBoxAndButton()
